@@ -104,7 +104,6 @@ class FillerState
         // division survives the call; the earlier one can still throw.
         Count9 = intD / Count5;
         textA = textC;
-        textC = textC;
         doubleA = doubleD * DoubleB;
     }
 
@@ -142,7 +141,6 @@ class FillerState
 
     public void Step03()
     {
-        floatA = floatA;
         FloatD = floatA;
         if (Toggle)
         {
@@ -170,7 +168,6 @@ class FillerState
             flagA = !flagG;
         }
         doubleE = DoubleB;
-        DoubleB = DoubleB;
     }
 
     public void Step04()
@@ -188,7 +185,6 @@ class FillerState
             flagC = !flagG;
         }
         floatF = floatI;
-        floatI = floatI;
         doubleD = 7714d;
         doubleC = 4626d;
         doubleC = 7495d;
@@ -305,7 +301,6 @@ class FillerState
     public void Step09()
     {
         textC = TextD + textC;
-        textC = textC;
         textA = textC;
         floatF = floatH - floatI;
         Count3 = Count9 + Count9;
@@ -316,7 +311,6 @@ class FillerState
         doubleE = doubleC / doubleD;
         textA = textB + textC;
         DoubleB = doubleE * doubleC;
-        textC = textC;
         TextD = textC;
         // Yields 1 for any finite nonzero FloatB, NaN for zero or infinity.
         floatA = FloatB / FloatB;
@@ -347,7 +341,6 @@ class FillerState
         // Throws when Count10 is zero; Count10 is only reassigned to 87156 after this line.
         Count27 = Count29 / Count10;
         textC = TextD;
-        TextD = TextD;
         // TextD acts as the format string here and in later Format calls, so text carried in from
         // other steps must stay valid format syntax.
         textB = string.Format(TextD, textC);
@@ -456,7 +449,6 @@ class FillerState
         Count25 = Count16 / Count16;
         textB = textC + textA;
         textB = textC;
-        textC = textC;
         Count3 = Count2 / Count2;
         flagE = flagH && flagA;
         textA = string.Format(textB, textB);
@@ -495,11 +487,9 @@ class FillerState
         Count1 = Count28 / Count16;
         doubleD = doubleE - doubleA;
         doubleC = doubleD;
-        doubleD = doubleD;
         TextD = string.Format(TextD, textC);
         Count14 = Count21 * Count27;
         floatI = floatG - floatI;
-        doubleC = doubleC;
         doubleD = doubleC;
         for (int a = 0; a < Count2; a++)
         {
@@ -536,7 +526,6 @@ class FillerState
     {
         flagC = FlagB || flagH;
         intD = Count23 - intA;
-        floatI = floatI;
         FloatB = floatI;
         DoubleB = doubleA / DoubleB;
         DoubleB = doubleA / DoubleB;
@@ -556,11 +545,8 @@ class FillerState
             flagC = !flagG;
         }
         DoubleB = doubleE;
-        doubleE = doubleE;
         textC = string.Format(textA, TextD);
         doubleC = DoubleB / DoubleB;
-        doubleA = doubleA;
-        doubleA = doubleA;
         doubleD = 788d;
         doubleD = 1819d;
         doubleE = 5259d;
@@ -617,7 +603,6 @@ class FillerState
             Count9 += Count17;
         }
         doubleC = doubleA + doubleA;
-        textA = textA;
         TextD = textA;
         Count16 = Count3 * Count16;
         // IntB may be large (Step08 sets 15580), so this loop can run many times, and the int sums
@@ -661,8 +646,6 @@ class FillerState
         FlagD = Toggle || flagA;
         // Throws when Count20 is zero; Step13 sets Count20 to 9171.
         Count19 = Count13 / Count20;
-        textC = textC;
-        textC = textC;
         DoubleB = doubleA;
         doubleD = doubleA;
         floatC = FloatB + floatI;
@@ -686,7 +669,6 @@ class FillerState
         }
         doubleA = doubleE - DoubleB;
         TextD = TextD + TextD;
-        floatF = floatF;
         floatC = floatF;
         if (flagC && flagG)
         {
@@ -709,7 +691,6 @@ class FillerState
         textC = TextD;
         textC = TextD;
         floatG = floatC;
-        floatC = floatC;
         floatG = FloatB * floatI;
         textA = textC + textA;
         IntC = 23066;
@@ -807,7 +788,6 @@ class FillerState
         textA = string.Format(TextD, TextD);
         TextD = string.Format(textC, TextD);
         textB = textC;
-        textC = textC;
         floatI = FloatD + FloatD;
         TextD = string.Format(textC, TextD);
         Count6 = Count3 * Count9;

@@ -273,7 +273,6 @@ namespace UnitySafe.AD
             height = depth;
             width = depth;
             cachedLabel = currentKey;
-            currentKey = currentKey;
         }
 
         public void SyncValues()
@@ -413,7 +412,6 @@ namespace UnitySafe.AD
             // Quotient 3.
             Quotient = remainder / StepCount;
             speed = width;
-            width = width;
             // This gives 1 for any nonzero finite scaleZ, and NaN for 0 or infinity, but scaleZ is
             // reassigned at the end of the method.
             scaleZ = scaleZ / scaleZ;
@@ -531,7 +529,6 @@ namespace UnitySafe.AD
                 isPending = !IsLocked;
             }
 
-            speed = speed;
             width = speed;
             offset = speed * height;
             remainder = totalSteps + Product;
@@ -581,7 +578,6 @@ namespace UnitySafe.AD
         public void BuildLabel()
         {
             message = text;
-            text = text;
 
             if (isEnabled)
             {
@@ -612,7 +608,6 @@ namespace UnitySafe.AD
         public void BuildTitle()
         {
             width = speed;
-            speed = speed;
             title = string.Format(Text, cachedLabel);
             Text = prefix;
             suffix = prefix;
@@ -647,15 +642,12 @@ namespace UnitySafe.AD
             height = depth / height;
             scaleY = scaleY - scaleX;
             depth = width;
-            width = width;
             width = speed / width;
             Repeat = Average;
             Product = Average;
             speed = depth;
             height = depth;
             cachedLabel = title + suffix;
-            scaleZ = scaleZ;
-            scaleZ = scaleZ;
             ratio = 42;
             ratio = 2535;
             scaleY = 1340;
@@ -699,12 +691,10 @@ namespace UnitySafe.AD
             offset = 6574;
             width = 3916;
             depth = height;
-            height = height;
             suffix = prefix;
             suffix = prefix;
             title = string.Format(text, cachedLabel);
             text = Text;
-            Text = Text;
             // Throws when Average is 0; every other assignment in this method has already run.
             Balance = Maximum / Average;
         }
@@ -712,7 +702,6 @@ namespace UnitySafe.AD
         public void Rebuild()
         {
             height = speed;
-            speed = speed;
             scaleX = scaleX / ratio;
             cachedLabel = currentKey + formatText;
             // cachedLabel is built from formatText before formatText is replaced, so it holds the
@@ -797,7 +786,6 @@ namespace UnitySafe.AD
         {
             isExpanded = isLocked || isPending;
             scaleZ = ratio / scaleZ;
-            baseCount = baseCount;
             Capacity = baseCount;
             isCompleted = isPaused || isPending;
             scaleX = scaleY / scaleY;
@@ -825,7 +813,6 @@ namespace UnitySafe.AD
             scaleX = ratio + scaleX;
             message = Text;
             title = Text;
-            scaleZ = scaleZ;
             scaleY = scaleZ;
             isCompleted = isExpanded && isCompleted;
             Cycles = Divisor * Bonus;
