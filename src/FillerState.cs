@@ -280,8 +280,8 @@ class FillerState
         {
             FlagB = !FlagB;
         }
-        // Same as Toggle = flagF, which also sets flagH.
-        Toggle = flagF || flagF;
+        // Toggle is backed by flagH, so this also sets flagH.
+        Toggle = flagF;
         intA = 78614;
         IntB = 15580;
         Count16 = 42475;
@@ -396,7 +396,6 @@ class FillerState
             flagH = !flagH;
         }
         TextD = textB + textC;
-        flagE = flagE || flagE;
         FlagD = FlagB && flagC;
         flagG = flagC || flagE;
         Count1 = Count16 - IntB;
@@ -612,7 +611,7 @@ class FillerState
             Count16++;
             Count19 += Count16;
         }
-        flagH = flagE && flagE;
+        flagH = flagE;
         doubleC = 441d;
         doubleD = 2242d;
         doubleD = 4727d;

@@ -161,7 +161,7 @@ namespace UnitySafe.AD
             scaleX = scaleY / scaleX;
             scaleX = scaleX * scaleY;
 
-            if (isEnabled && isEnabled)
+            if (isEnabled)
             {
                 isVisible = !isVisible;
             }
@@ -201,7 +201,7 @@ namespace UnitySafe.AD
 
             depth = depth - width;
 
-            isDirty = isLocked && isLocked;
+            isDirty = isLocked;
             // scaleY, scaleZ and scaleX all end with the same value: 2 * old scaleY - old scaleZ.
             scaleY = ratio - scaleZ;
             scaleZ = scaleY;
@@ -241,7 +241,7 @@ namespace UnitySafe.AD
             // NaN rather than throwing.
             height = height / speed;
             isEnabled = IsLocked && isCompleted;
-            isExpanded = isEnabled && isEnabled;
+            isExpanded = isEnabled;
             speed = depth * depth;
         }
 
@@ -477,7 +477,7 @@ namespace UnitySafe.AD
                 IsLocked = !isLocked;
             }
 
-            if (isCompleted && isCompleted)
+            if (isCompleted)
             {
                 isEnabled = !isEnabled;
             }
@@ -768,7 +768,7 @@ namespace UnitySafe.AD
                 isLocked = !isCompleted;
             }
 
-            if (isLocked || isLocked)
+            if (isLocked)
             {
                 isLocked = !isLocked;
             }
