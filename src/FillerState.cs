@@ -135,7 +135,6 @@ class FillerState
         FloatE = floatH;
         doubleD = DoubleB;
         doubleC = DoubleB;
-        doubleC = DoubleB;
         doubleA = DoubleB;
     }
 
@@ -329,7 +328,6 @@ class FillerState
         textB = TextD + textB;
         Count17 = Count5 + Count17;
         TextD = textB;
-        TextD = textB;
         intA = Count24 + IntB;
         Count3 = Count2 * Count9;
         FloatD = FloatE - floatA;
@@ -369,7 +367,6 @@ class FillerState
         doubleC = 7829d;
         DoubleB = 80d;
         doubleA = doubleC / doubleD;
-        TextD = textB;
         TextD = textB;
         if (flagG && flagA)
         {
@@ -436,7 +433,6 @@ class FillerState
 
     public void Step15()
     {
-        textC = textA;
         textC = textA;
         doubleD = 7946d;
         doubleA = 7677d;
@@ -688,7 +684,6 @@ class FillerState
         DoubleB = doubleD;
         doubleC = doubleA * doubleC;
         textC = TextD;
-        textC = TextD;
         floatG = floatC;
         floatG = FloatB * floatI;
         textA = textC + textA;
@@ -759,7 +754,6 @@ class FillerState
             Toggle = !flagH;
         }
         flagG = flagC && flagG;
-        textC = textB;
         textC = textB;
         doubleC = doubleA / DoubleB;
         Count23 = Count2 - Count12;

@@ -249,7 +249,6 @@ namespace UnitySafe.AD
         {
             Balance = Difference + Level;
             depth = offset * speed;
-            depth = offset * speed;
             // Integer division: this throws DivideByZeroException when Level is 0, and Balance and
             // depth above are already assigned by then. Example: Average 10, Level 3 gives
             // LoopCount 3.
@@ -312,7 +311,6 @@ namespace UnitySafe.AD
             remainder = 55121;
             Counter = 13395;
             message = formatText;
-            message = formatText;
             Text = currentKey;
             // formatText takes currentKey before currentKey is replaced from text below, so the
             // order of these assignments decides which value each field keeps.
@@ -366,7 +364,6 @@ namespace UnitySafe.AD
             width = speed * depth;
             suffix = cachedLabel + message;
             isDirty = isExpanded || isCompleted;
-            scaleX = scaleY;
             scaleX = scaleY;
             offset = 4586;
             offset = 9701;
@@ -586,7 +583,6 @@ namespace UnitySafe.AD
             
             cachedLabel = string.Format(title, formatText);
             scaleY = scaleX;
-            scaleY = scaleX;
 
             if (isEnabled)
             {
@@ -692,7 +688,6 @@ namespace UnitySafe.AD
             width = 3916;
             depth = height;
             suffix = prefix;
-            suffix = prefix;
             title = string.Format(text, cachedLabel);
             text = Text;
             // Throws when Average is 0; every other assignment in this method has already run.
@@ -774,7 +769,6 @@ namespace UnitySafe.AD
             }
             
             speed = height - depth;
-            scaleX = ratio;
             scaleX = ratio;
             isPending = isExpanded || IsLocked;
             depth = 9093;
