@@ -128,8 +128,8 @@ class FillerState
         Count17 = 42136;
         Count24 = 10993;
         Count25 = 62330;
-        // Count11 is usually zero unless the loop above ran or Count11 was set earlier, in which
-        // case this throws.
+        // Throws when Count11 is zero, as it is unless the loop above ran or Count11 was set
+        // earlier.
         Count26 = intD / Count11;
         floatA = floatH;
         FloatE = floatH;
